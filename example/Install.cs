@@ -8,9 +8,9 @@ namespace WebSetup1ca
     {
         public static void Main(string[] args)
         {
-            WebSetup1ca Installer = new WebSetup1ca();
-            Installer.Context = new InstallContext(null, args);
-            Installer.Install(new Hashtable());
+            WebSetup1ca CustomAction = new WebSetup1ca();
+            CustomAction.Context = new InstallContext(null, args);
+            CustomAction.Install(new Hashtable());
         }
     }
 }
